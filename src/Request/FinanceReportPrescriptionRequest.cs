@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+namespace Velranex.Prescription.Dtos.Mdp.Request;
+
+/// <summary>
+/// A prescription line to store in a finance report; the null! fields must always be set.
+/// </summary>
+public class FinanceReportPrescriptionRequest
+{
+  public int PrescriptionEntryId { get; set; }
+
+  public DateTimeOffset PrescriptionCreateDate { get; set; }
+
+  public DateTimeOffset PrescriptionRedeemDate { get; set; }
+
+  public string PrescriptionIdentity { get; set; } = null!;
+
+  public string DoctorPraxisOrganizationCode { get; set; } = null!;
+
+  public string DoctorStampNumber { get; set; } = null!;
+
+  public string PatientCitizenshipCode { get; set; } = null!;
+
+  public string? PatientSsn { get; set; }
+
+  public string? PatientDocumentCode { get; set; }
+
+  public DateTimeOffset PatientBirthDate { get; set; }
+
+  public string? PublicHealthCareIdentifier { get; set; }
+
+  public string? ReferringDoctorStampNumber { get; set; }
+
+  public DateTimeOffset? ReferralDate { get; set; }
+
+  public string? Remark { get; set; }
+
+  public List<FinanceReportProductRequest> Products { get; set; } = null!;
+}

@@ -1,0 +1,9 @@
+namespace Velranex.Prescription.Dtos.Mdp.Request;
+
+public class RemarkRequest
+{
+    /// <summary>
+    /// Free-text remark attached to a prescription.
+    /// </summary>
+    public string Remark { get; set; }
+}
