@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Velranex.Prescription.Shared.Common;
-using Velranex.Prescription.Shared.Exceptions;
 
 namespace Velranex.Prescription.Dtos.Request;
 

@@ -1,0 +1,6 @@
+namespace Velranex.Core.Dtos.General;
+
+/// <summary>Base of the request DTOs.</summary>
+public class RequestBase
+{
+}
