@@ -18,6 +18,7 @@ if (type == null)
   return 1;
 }
 
-var body = JsonSerializer.Deserialize(File.ReadAllText(args[1]), type, new JsonSerializerOptions(JsonSerializerDefaults.Web));
-Console.WriteLine(JsonSerializer.Serialize(body, type, new JsonSerializerOptions(JsonSerializerDefaults.Web) { WriteIndented = true }));
+var options = new JsonSerializerOptions(JsonSerializerDefaults.Web) { WriteIndented = true };
+var body = JsonSerializer.Deserialize(File.ReadAllText(args[1]), type, options);
+Console.WriteLine(JsonSerializer.Serialize(body, type, options));
 return 0;
